@@ -26,7 +26,7 @@ namespace ColumnWidth_C1DataGrid
             this.DataContext = this.empList;
 
             // Set handler
-            _grid.ColumnResizing += new EventHandler<DataGridColumnEventArgs>(_grid_ColumnResizing);
+            _grid.ColumnResizing += _grid_ColumnResizing;
         }
 
         // Limit column's maximum width
